@@ -18,7 +18,8 @@ public abstract class UIList<T> : MonoBehaviour where T : MonoBehaviour
 	}
 
 	public void Refresh() {
-		for (int index = 0; index < NumberOfCells (); index++) {
+		int count = NumberOfCells ();
+		for (int index = 0; index < count; index++) {
 			if (index >= cells.Count)
 				cells.Add (Instantiate (cellPrefab, content));
 			UpdateCell (index, cells[index]);
